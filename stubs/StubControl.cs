@@ -43,7 +43,7 @@ namespace XtremeCommandBars.Stubs
         public StubControls Parent { get; internal set; }
 
         /// <summary>The bar of a popup control; null for other types.</summary>
-        public StubCommandBar CommandBar { get; private set; }
+        public StubCommandBar CommandBar { get; }
 
         /// <summary>A gallery's items. A clone shares them, as galleries share an items object.</summary>
         public StubGalleryItems Items { get; private set; } = new StubGalleryItems();

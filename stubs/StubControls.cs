@@ -2,6 +2,7 @@
 // It draws nothing and keeps what it is told.
 namespace XtremeCommandBars.Stubs
 {
+    using System;
     using System.Collections;
     using System.Collections.Generic;
     using System.Linq;
@@ -93,9 +94,9 @@ namespace XtremeCommandBars.Stubs
 
         /// <summary>Nothing hides a control here, so every control is visible.</summary>
         private static bool Matches(StubControl control, object Type, object Id, object Visible) =>
-            (!Args.IsGiven(Type) || (int)control.Type == System.Convert.ToInt32(Type))
-            && (!Args.IsGiven(Id) || control.Id == System.Convert.ToInt32(Id))
-            && (!Args.IsGiven(Visible) || System.Convert.ToBoolean(Visible));
+            (!Args.IsGiven(Type) || (int)control.Type == Convert.ToInt32(Type))
+            && (!Args.IsGiven(Id) || control.Id == Convert.ToInt32(Id))
+            && (!Args.IsGiven(Visible) || Convert.ToBoolean(Visible));
     }
 
     /// <summary>A bar holding controls; a popup control and a context menu each have one.</summary>
