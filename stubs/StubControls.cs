@@ -65,7 +65,7 @@ namespace XtremeCommandBars.Stubs
         {
             foreach (StubControl control in controls)
             {
-                if (Matches(control, Type, Id, Visible))
+                if (Matches(control, Type, Id))
                 {
                     return control;
                 }
@@ -92,11 +92,13 @@ namespace XtremeCommandBars.Stubs
             control.Parent = null;
         }
 
-        /// <summary>Nothing hides a control here, so every control is visible.</summary>
-        private static bool Matches(StubControl control, object Type, object Id, object Visible) =>
+        /// <summary>
+        /// Visible true keeps a search to visible controls and false searches them all; nothing
+        /// hides a control here, so every control is visible and Visible narrows nothing.
+        /// </summary>
+        private static bool Matches(StubControl control, object Type, object Id) =>
             (!Args.IsGiven(Type) || (int)control.Type == Convert.ToInt32(Type))
-            && (!Args.IsGiven(Id) || control.Id == Convert.ToInt32(Id))
-            && (!Args.IsGiven(Visible) || Convert.ToBoolean(Visible));
+            && (!Args.IsGiven(Id) || control.Id == Convert.ToInt32(Id));
     }
 
     /// <summary>A bar holding controls; a popup control and a context menu each have one.</summary>
