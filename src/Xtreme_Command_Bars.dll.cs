@@ -6,11 +6,11 @@ namespace XtremeCommandBars
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// InterfaceType 2 makes this a pure dispatch interface, so every call is resolved through
+    /// InterfaceIsIDispatch makes this a pure dispatch interface, so every call is resolved through
     /// IDispatch by DispId rather than by vtable slot; the DispId values, not the member order,
     /// must match the component.
     /// </summary>
-    [ComImport, Guid("C0DE1840-5C60-475B-A774-4B22FAC0B9EC"), TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [ComImport, Guid("C0DE1840-5C60-475B-A774-4B22FAC0B9EC"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ICommandBarCheckBox
     {
         /// <summary>
@@ -47,7 +47,7 @@ namespace XtremeCommandBars
     /// The control-specific interfaces repeat this base set with the same DispIds (0x10, 20, 0x15,
     /// 0x16, 0x19, 0x1b, 0x23, 0x25); keep the shared members aligned when one of them changes.
     /// </summary>
-    [ComImport, Guid("C0DE1840-9E07-4079-924A-4CB1C11FC700"), InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [ComImport, Guid("C0DE1840-9E07-4079-924A-4CB1C11FC700"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface ICommandBarControl
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x10)]
@@ -72,7 +72,7 @@ namespace XtremeCommandBars
     /// Custom controls add SetSize at DispId 0x33, the same number that the combo box uses for
     /// AddItem; DispIds are only unique within one interface.
     /// </summary>
-    [TypeLibType((short) 0x1000), ComImport, InterfaceType((short) 2), Guid("C0DE1840-CB1F-40FD-B073-4BC151A5205F")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("C0DE1840-CB1F-40FD-B073-4BC151A5205F")]
     public interface ICommandBarControlCustom
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x10)]
@@ -99,7 +99,7 @@ namespace XtremeCommandBars
         void SetSize(int cx, int cy);
     }
 
-    [ComImport, InterfaceType((short) 2), Guid("C0DE1840-1A6F-478C-8C8D-38C067A2BC1F"), TypeLibType((short) 0x1000)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("C0DE1840-1A6F-478C-8C8D-38C067A2BC1F"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface ICommandBarComboBox
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x10)]
@@ -145,7 +145,7 @@ namespace XtremeCommandBars
         void set_ItemData(int Index, int p1);
     }
 
-    [ComImport, Guid("C0DE1840-27BF-4CB1-9ABF-1788D9835223"), TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [ComImport, Guid("C0DE1840-27BF-4CB1-9ABF-1788D9835223"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ICommandBarControls : IEnumerable
     {
         /// <summary>
@@ -153,7 +153,7 @@ namespace XtremeCommandBars
         /// returned IEnumVARIANT as a .NET IEnumerator so foreach works over the collection;
         /// changing the DispId or the marshaler breaks enumeration.
         /// </summary>
-        [DispId(-4), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         /// <summary>
         /// Type, Id and Caption are required; Before and Temporary are optional VARIANTs passed as
@@ -179,7 +179,7 @@ namespace XtremeCommandBars
         void AddControl([In, MarshalAs(UnmanagedType.Interface)] CommandBarControl Control, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Before);
     }
 
-    [Guid("C0DE1840-7A03-46D9-B095-9FB1F825530D"), TypeLibType((short) 0x1000), InterfaceType((short) 2), ComImport]
+    [Guid("C0DE1840-7A03-46D9-B095-9FB1F825530D"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
     public interface ICommandBarEdit
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x10)]
@@ -204,7 +204,7 @@ namespace XtremeCommandBars
     /// Gallery controls extend the shared set with margin and scrolling members at DispIds 0x3b and
     /// 0x3d.
     /// </summary>
-    [InterfaceType((short) 2), Guid("C0DE1840-55CC-4D4C-A6CF-260F62044127"), TypeLibType((short) 0x1000), ComImport]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("C0DE1840-55CC-4D4C-A6CF-260F62044127"), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ICommandBarGallery
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x10)]
